@@ -1,0 +1,18 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Produtos.Eventos
+{
+    public sealed class IdentidadeProdutoJaExiste : EventMessage
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="T:Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Produtos.Eventos.IdentidadeProdutoJaExiste"/> class.
+        /// </summary>
+        /// <param name="identidade">Identidade do Produto. Required.</param>
+        public IdentidadeProdutoJaExiste(int identidade)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,23 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Produtos
+{
+    public sealed class AlterarProduto : Command
+    {
+        public AlterarProduto(
+            int identidade,
+            string novoNome,
+            string novaUnidade)
+        {
+            Identidade = identidade;
+            NovoNome = novoNome;
+            NovaUnidade = novaUnidade;
+        }
+
+        public int Identidade { get; }
+
+        public string NovoNome { get; }
+
+        public string NovaUnidade { get; }
+    }
+}

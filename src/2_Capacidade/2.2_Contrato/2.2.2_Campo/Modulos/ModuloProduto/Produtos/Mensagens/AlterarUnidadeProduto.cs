@@ -1,0 +1,19 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Produtos
+{
+    public sealed class AlterarUnidadeProduto : Command
+    {
+        public AlterarUnidadeProduto(
+            int identidade,
+            string novaUnidade)
+        {
+            Identidade = identidade;
+            NovaUnidade = novaUnidade;
+        }
+
+        public int Identidade { get; }
+
+        public string NovaUnidade { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Receitas.Eventos
+{
+    public sealed class ReceitaNaoEncontrada : EventMessage
+    {
+        public ReceitaNaoEncontrada(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

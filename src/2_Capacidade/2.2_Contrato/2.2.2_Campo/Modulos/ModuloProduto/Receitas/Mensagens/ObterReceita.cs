@@ -1,0 +1,12 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Receitas.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Receitas
+{
+    public sealed class ObterReceita : Query<Receita>
+    {
+        public ObterReceita(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

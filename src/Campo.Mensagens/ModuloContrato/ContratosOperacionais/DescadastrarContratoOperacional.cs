@@ -1,0 +1,28 @@
+using System.Diagnostics.CodeAnalysis;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ContratosOperacionais
+{
+    [SuppressMessage("ReSharper", "UnusedMember.Global")]
+    public sealed class DescadastrarContratoOperacional :
+        Command
+    {
+        public DescadastrarContratoOperacional(
+            int identidadeOrdemServico,
+            int identidadeOperacao)
+        {
+            IdentidadeOrdemServico = identidadeOrdemServico;
+            IdentidadeOperacao = identidadeOperacao;
+        }
+
+        public int IdentidadeOrdemServico
+        {
+            get;
+        }
+
+        public int IdentidadeOperacao
+        {
+            get;
+        }
+    }
+}

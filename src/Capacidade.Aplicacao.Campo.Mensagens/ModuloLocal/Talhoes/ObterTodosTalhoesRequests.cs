@@ -1,0 +1,14 @@
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloLocal.Talhoes.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloLocal.Talhoes
+{
+    public sealed class ObterTodosTalhoes : ObterPagina,
+                                            Query<PaginaResultado<Talhao>>
+    {
+        public ObterTodosTalhoes(int numeroPagina, int tamanhoPagina = 100)
+            : base(numeroPagina, tamanhoPagina)
+        { }
+    }
+}

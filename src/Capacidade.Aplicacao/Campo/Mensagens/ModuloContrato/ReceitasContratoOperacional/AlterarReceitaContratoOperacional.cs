@@ -1,0 +1,29 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional
+{
+    public sealed class AlterarReceitaContratoOperacional : Command
+    {
+        public AlterarReceitaContratoOperacional(int identidadeReceita, int identidadeOrdemServico, int identidadeOperacao, float? novaDosagemHectare, float? novoTotalProduto, short? novoNumeroControlador)
+        {
+            this.IdentidadeReceita = identidadeReceita;
+            this.IdentidadeOrdemServico = identidadeOrdemServico;
+            this.IdentidadeOperacao = identidadeOperacao;
+            this.NovaDosagemHectare = novaDosagemHectare;
+            this.NovoTotalProduto = novoTotalProduto;
+            this.NovoNumeroControlador = novoNumeroControlador;
+        }
+
+        public int IdentidadeReceita { get; }
+
+        public int IdentidadeOrdemServico { get; }
+
+        public int IdentidadeOperacao { get; }
+
+        public float? NovaDosagemHectare { get; }
+
+        public float? NovoTotalProduto { get; }
+
+        public short? NovoNumeroControlador { get; }
+    }
+}

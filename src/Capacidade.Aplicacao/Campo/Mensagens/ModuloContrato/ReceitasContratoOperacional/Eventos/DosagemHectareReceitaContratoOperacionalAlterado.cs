@@ -1,0 +1,25 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.ReceitasContratoOperacional.Eventos
+{
+    public sealed class DosagemHectareReceitaContratoOperacionalAlterado : EventMessage
+    {
+        public DosagemHectareReceitaContratoOperacionalAlterado(int identidadeReceita, int identidadeOrdemServico, int identidadeOperacao, float? novaDosagemHectare)
+        {
+            this.IdentidadeReceita = identidadeReceita;
+            this.IdentidadeOrdemServico = identidadeOrdemServico;
+            this.IdentidadeOperacao = identidadeOperacao;
+            this.NovaDosagemHectare = novaDosagemHectare;
+        }
+
+        public int IdentidadeReceita { get; }
+
+        public int IdentidadeOrdemServico { get; }
+
+        public int IdentidadeOperacao { get; }
+
+        public float? NovaDosagemHectare { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento.Eventos
+{
+    public sealed class ItemChecklistImplementoNaoEncontrado : EventMessage
+    {
+        public ItemChecklistImplementoNaoEncontrado(Int32 identidade)
+        {
+            Identidade = identidade;
+        }
+
+        public Int32 Identidade { get; }
+    }
+}

@@ -1,0 +1,7 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.FrotasAtividade
+{
+    public sealed class ContarNumeroFrotasAtividade : Query<long>
+    { }
+}

@@ -1,0 +1,16 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.FrotasAtividade.Eventos
+{
+    public sealed class FrotaAtividadeNaoEncontrado : EventMessage
+    {
+        public FrotaAtividadeNaoEncontrado(int frota, int atividade)
+        {
+            Frota = frota;
+            Atividade = atividade;
+        }
+
+        public int Frota { get; }
+        public int Atividade { get; }
+    }
+}

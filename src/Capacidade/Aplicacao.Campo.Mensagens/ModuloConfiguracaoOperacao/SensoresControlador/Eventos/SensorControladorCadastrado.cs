@@ -1,0 +1,23 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresControlador.Eventos
+{
+    using Solribex.Domain.Application.Messaging;
+
+    public sealed class SensorControladorCadastrado : EventMessage
+    {
+        public SensorControladorCadastrado(int identidadeControlador, int identidadeEventoSensor, string nome, int numeroSensor)
+        {
+            this.IdentidadeControlador = identidadeControlador;
+            this.IdentidadeEventoSensor = identidadeEventoSensor;
+            this.Nome = nome;
+            this.NumeroSensor = numeroSensor;
+        }
+
+        public int IdentidadeControlador { get; }
+
+        public int IdentidadeEventoSensor { get; }
+
+        public string Nome { get; }
+
+        public int NumeroSensor { get; }
+    }
+}

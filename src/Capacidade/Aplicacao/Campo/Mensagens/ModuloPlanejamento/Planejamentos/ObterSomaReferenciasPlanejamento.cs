@@ -1,0 +1,15 @@
+using Solribex.Domain.Application.Messaging;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.Planejamentos.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.Planejamentos
+{
+    public sealed class ObterSomaReferenciasPlanejamento : Query<SomaReferenciasPlanejamento>
+    {
+        public ObterSomaReferenciasPlanejamento(int identidade)
+        {
+            this.Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.MicroPlanejamentos.Mensagens
+{
+    using Dados;
+    using Domain.Application.Messaging;
+    using Gic.Estrutura.Aplicacao;
+
+    public sealed class ObterTodosMicroPlanejamentos : ObterPagina, Query<PaginaResultado<MicroPlanejamento>>
+    {
+        public ObterTodosMicroPlanejamentos(int numeroPagina, int tamanhoPagina = 100) : base(numeroPagina,
+                                                                                              tamanhoPagina)
+        {
+        }
+    }
+}

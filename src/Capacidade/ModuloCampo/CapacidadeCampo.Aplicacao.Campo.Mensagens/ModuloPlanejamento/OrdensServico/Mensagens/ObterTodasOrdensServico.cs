@@ -1,0 +1,13 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.OrdensServico.Mensagens
+{
+    using Dados;
+    using Domain.Application.Messaging;
+    using Gic.Estrutura.Aplicacao;
+
+    public sealed class ObterTodasOrdensServico : ObterPagina, Query<PaginaResultado<OrdemServico>>
+    {
+        public ObterTodasOrdensServico(int numeroPagina, int tamanhoPagina = 100) : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.OrdensServico.Mensagens
+{
+    using Dados;
+    using Domain.Application.Messaging;
+    using Gic.Estrutura.Aplicacao;
+
+    public sealed class ObterTodasOrdensServicoPorMicroPlanejamento : ObterPagina, Query<PaginaResultado<OrdemServico>>
+    {
+        public ObterTodasOrdensServicoPorMicroPlanejamento(int identidadeMicroPlanejamento, int numeroPagina,
+                                                           int tamanhoPagina = 100) :
+            base(numeroPagina, tamanhoPagina) => IdentidadeMicroPlanejamento = identidadeMicroPlanejamento;
+
+        public int IdentidadeMicroPlanejamento { get; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.OrdensServico.Mensagens
+{
+    using Dados;
+    using Domain.Application.Messaging;
+    using Gic.Estrutura.Aplicacao;
+
+    public sealed class ObterTodosNomesOrdensServico : ObterPagina, Query<PaginaResultado<NomeOrdemServico>>
+    {
+        public ObterTodosNomesOrdensServico(int numeroPagina, int tamanhoPagina = 100) : base(numeroPagina,
+                                                                                              tamanhoPagina)
+        {
+        }
+    }
+}

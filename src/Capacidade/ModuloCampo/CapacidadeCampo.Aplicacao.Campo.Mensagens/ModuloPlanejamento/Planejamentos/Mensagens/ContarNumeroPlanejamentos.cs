@@ -1,0 +1,8 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.Planejamentos.Mensagens
+{
+    using Domain.Application.Messaging;
+
+    public sealed class ContarNumeroPlanejamentos : Query<long>
+    {
+    }
+}

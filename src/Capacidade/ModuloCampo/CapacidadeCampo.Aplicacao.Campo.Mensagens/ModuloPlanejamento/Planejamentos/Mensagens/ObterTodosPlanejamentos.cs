@@ -1,0 +1,13 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.Planejamentos.Mensagens
+{
+    using Dados;
+    using Domain.Application.Messaging;
+    using Gic.Estrutura.Aplicacao;
+
+    public sealed class ObterTodosPlanejamentos : ObterPagina, Query<PaginaResultado<Planejamento>>
+    {
+        public ObterTodosPlanejamentos(int numeroPagina, int tamanhoPagina = 100) : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

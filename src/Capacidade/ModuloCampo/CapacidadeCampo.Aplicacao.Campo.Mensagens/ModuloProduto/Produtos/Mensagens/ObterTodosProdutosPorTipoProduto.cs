@@ -1,0 +1,14 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Produtos.Mensagens
+{
+    using Dados;
+    using Domain.Application.Messaging;
+    using Gic.Estrutura.Aplicacao;
+
+    public sealed class ObterTodosProdutosPorTipoProduto : ObterPagina, Query<PaginaResultado<Produto>>
+    {
+        public ObterTodosProdutosPorTipoProduto(int identidadeTipoProduto, int numeroPagina, int tamanhoPagina = 100) :
+            base(numeroPagina, tamanhoPagina) => IdentidadeTipoProduto = identidadeTipoProduto;
+
+        public int IdentidadeTipoProduto { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Receitas.Mensagens
+{
+    using Domain.Application.Messaging;
+
+    public sealed class ContarNumeroReceitas : Query<long>
+    {
+    }
+}

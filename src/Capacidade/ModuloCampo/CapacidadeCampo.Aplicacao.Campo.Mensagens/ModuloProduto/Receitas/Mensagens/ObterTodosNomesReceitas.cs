@@ -1,0 +1,13 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Receitas.Mensagens
+{
+    using Dados;
+    using Domain.Application.Messaging;
+    using Gic.Estrutura.Aplicacao;
+
+    public sealed class ObterTodosNomesReceitas : ObterPagina, Query<PaginaResultado<NomeReceita>>
+    {
+        public ObterTodosNomesReceitas(int numeroPagina, int tamanhoPagina = 100) : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

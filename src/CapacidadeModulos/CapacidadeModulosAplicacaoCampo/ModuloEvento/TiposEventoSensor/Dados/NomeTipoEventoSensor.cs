@@ -1,0 +1,38 @@
+using System;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoSensor.Dados
+{
+    public class NomeTipoEventoSensor : IEquatable<NomeTipoEventoSensor>
+    {
+        public NomeTipoEventoSensor(int identidade, string nome)
+        {
+            Identidade = identidade;
+            Nome = nome;
+        }
+
+        public int Identidade { get; }
+
+        public string Nome { get; }
+
+        public override bool Equals(object? obj) => !(obj is null) && Equals(obj as NomeTipoEventoSensor);
+
+        public bool Equals(NomeTipoEventoSensor? outro)
+        {
+            if (outro is null) return false;
+            return Identidade.Equals(outro.Identidade) &&
+                   string.Equals(Nome, outro.Nome, StringComparison.CurrentCulture);
+        }
+
+        public override int GetHashCode()
+        {
+            var hashCode = 0;
+            hashCode = (hashCode * 397) ^ Identidade.GetHashCode();
+            return hashCode;
+        }
+
+        public override string? ToString()
+        {
+            return !(Nome is null) ? Nome : "<Empty>";
+        }
+    }
+}

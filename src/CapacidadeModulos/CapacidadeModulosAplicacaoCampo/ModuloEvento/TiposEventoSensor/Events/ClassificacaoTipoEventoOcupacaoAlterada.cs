@@ -1,0 +1,20 @@
+using Solribex.Domain.Application.Messaging;
+using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao.Eventos
+{
+    public sealed class ClassificacaoTipoEventoOcupacaoAlterada : EventMessage
+    {
+        public ClassificacaoTipoEventoOcupacaoAlterada(int identidade, Estrutura.ClassificacaoTipoEventoOcupacao classificacao)
+        {
+            Identidade = identidade;
+            Classificacao = classificacao;
+        }
+
+        public int Identidade { get; }
+
+        public int IdentidadeTipo { get; }
+
+        public Estrutura.ClassificacaoTipoEventoOcupacao Classificacao { get; }
+    }
+}

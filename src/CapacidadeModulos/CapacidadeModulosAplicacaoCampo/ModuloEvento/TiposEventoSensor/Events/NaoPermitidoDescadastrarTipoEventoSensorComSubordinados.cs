@@ -1,0 +1,11 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoSensor.Eventos
+{
+    public sealed class NaoPermitidoDescadastrarTipoEventoSensorComSubordinados : EventMessage
+    {
+        public NaoPermitidoDescadastrarTipoEventoSensorComSubordinados(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,21 @@
+using Solribex.Domain.Application.Messaging;
+using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao.Eventos
+{
+    public sealed class TipoEventoOcupacaoCadastrado : EventMessage
+    {
+        public TipoEventoOcupacaoCadastrado(int identidade, string nome, Estrutura.ClassificacaoTipoEventoOcupacao classificacao)
+        {
+            Identidade = identidade;
+            Nome = nome;
+            Classificacao = classificacao;
+        }
+
+        public int Identidade { get; }
+
+        public string Nome { get; }
+
+        public Estrutura.ClassificacaoTipoEventoOcupacao Classificacao { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao.Eventos
+{
+    public sealed class TipoEventoOcupacaoDescadastrado : EventMessage
+    {
+        public TipoEventoOcupacaoDescadastrado(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

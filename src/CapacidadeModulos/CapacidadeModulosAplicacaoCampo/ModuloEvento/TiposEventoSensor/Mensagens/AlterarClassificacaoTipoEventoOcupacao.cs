@@ -1,0 +1,18 @@
+using Solribex.Domain.Application.Messaging;
+using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao
+{
+    public sealed class AlterarClassificacaoTipoEventoOcupacao : Command
+    {
+        public AlterarClassificacaoTipoEventoOcupacao(int identidade, Estrutura.ClassificacaoTipoEventoOcupacao novaClassificacao) : base()
+        {
+            Identidade = identidade;
+            NovaClassificacao = novaClassificacao;
+        }
+
+        public int Identidade { get; }
+
+        public Estrutura.ClassificacaoTipoEventoOcupacao NovaClassificacao { get; }
+    }
+}

@@ -1,0 +1,17 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoSensor
+{
+    public sealed class AlterarNomeTipoEventoSensor : Command
+    {
+        public AlterarNomeTipoEventoSensor(int identidade, string novoNome) : base()
+        {
+            Identidade = identidade;
+            NovoNome = novoNome;
+        }
+
+        public int Identidade { get; }
+
+        public string NovoNome { get; }
+    }
+}

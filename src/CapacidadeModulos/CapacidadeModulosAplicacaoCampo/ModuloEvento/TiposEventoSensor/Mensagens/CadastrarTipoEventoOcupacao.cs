@@ -1,0 +1,18 @@
+using Solribex.Domain.Application.Messaging;
+using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao
+{
+    public class CadastrarTipoEventoOcupacao : Command
+    {
+        public CadastrarTipoEventoOcupacao(string nome, Estrutura.ClassificacaoTipoEventoOcupacao classificacao) : base()
+        {
+            Nome = nome;
+            Classificacao = classificacao;
+        }
+
+        public string Nome { get; }
+
+        public Estrutura.ClassificacaoTipoEventoOcupacao Classificacao { get; }
+    }
+}

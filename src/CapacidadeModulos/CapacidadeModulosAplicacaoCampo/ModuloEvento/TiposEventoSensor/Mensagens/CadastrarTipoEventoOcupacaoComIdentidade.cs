@@ -1,0 +1,21 @@
+using Solribex.Validation;
+using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao
+{
+    public sealed class CadastrarTipoEventoOcupacaoComIdentidade : CadastrarTipoEventoOcupacao
+    {
+        public CadastrarTipoEventoOcupacaoComIdentidade(int identidade, string nome, Estrutura.ClassificacaoTipoEventoOcupacao classificacao)
+            : base(nome, classificacao)
+        {
+            Identidade = identidade;
+        }
+        public CadastrarTipoEventoOcupacaoComIdentidade(int identidade, CadastrarTipoEventoOcupacao comando)
+            : this(identidade, Requires.NotNull(comando, nameof(comando)).Nome, comando.Classificacao)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

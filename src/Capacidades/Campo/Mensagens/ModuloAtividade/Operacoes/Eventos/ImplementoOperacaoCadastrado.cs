@@ -1,0 +1,48 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Operacoes.Eventos
+{
+    public sealed class ImplementoOperacaoCadastrado : EventMessage
+    {
+        public ImplementoOperacaoCadastrado(int implemento, int operacao, float? rpmMinimoTranslado, float? rpmMaximoTranslado,
+                                            float? velocidadeMinimoTranslado, float? velocidadeMaximoTranslado,
+                                            float? rpmMinimoTrabalho, float? rpmMaximoTrabalho,
+                                            float? velocidadeMinimoTrabalho, float? velocidadeMaximoTrabalho,
+                                            string recomandacaoImplemento)
+        {
+            Implemento = implemento;
+            Operacao = operacao;
+            RpmMinimoTranslado = rpmMinimoTranslado;
+            RpmMaximoTranslado = rpmMaximoTranslado;
+            VelocidadeMinimaTranslado = velocidadeMinimoTranslado;
+            VelocidadeMaximaTranslado = velocidadeMaximoTranslado;
+            RpmMinimoTrabalho = rpmMinimoTrabalho;
+            RpmMaximoTrabalho = rpmMaximoTrabalho;
+            VelocidadeMinimaTrabalho = velocidadeMinimoTrabalho;
+            VelocidadeMaximaTrabalho = velocidadeMaximoTrabalho;
+            RecomandacaoImplemento = recomandacaoImplemento;
+        }
+
+        public int Implemento { get; }
+
+        public int Operacao { get; }
+
+        public float? RpmMinimoTranslado { get; }
+
+        public float? RpmMaximoTranslado { get; }
+
+        public float? VelocidadeMinimaTranslado { get; }
+
+        public float? VelocidadeMaximaTranslado { get; }
+
+        public float? RpmMinimoTrabalho { get; }
+
+        public float? RpmMaximoTrabalho { get; }
+
+        public float? VelocidadeMinimaTrabalho { get; }
+
+        public float? VelocidadeMaximaTrabalho { get; }
+
+        public string RecomandacaoImplemento { get; }
+    }
+}

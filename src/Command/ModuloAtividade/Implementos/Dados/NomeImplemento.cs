@@ -1,0 +1,38 @@
+using System;
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Implementos.Dados
+{
+    public class NomeImplemento : IEquatable<NomeImplemento>
+    {
+        public NomeImplemento(int identidade, string nome)
+        {
+            Identidade = identidade;
+            Nome = nome;
+        }
+
+        public int Identidade { get; }
+
+        public string Nome { get; }
+
+        public override bool Equals(object obj) => obj is NomeImplemento outro && Equals(outro);
+
+        public bool Equals(NomeImplemento outro)
+        {
+            if (outro == null)
+                return false;
+
+            return Identidade.Equals(outro.Identidade) && string.Equals(Nome, outro.Nome, StringComparison.CurrentCulture);
+        }
+
+        public override int GetHashCode()
+        {
+            var hashCode = 0;
+            hashCode = (hashCode * 397) ^ Identidade.GetHashCode();
+            return hashCode;
+        }
+
+        public override string ToString()
+        {
+            return Nome ?? "<Empty>";
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.ImplementosOperacao
+{
+    public class AlterarRecomendacaoImplemento : Command
+#pragma warning disable SA1402 // Un archivo no puede contener más de un tipo
+    {
+        public AlterarRecomendacaoImplemento(
+            int implemento,
+            int operacao,
+            string recomendacaoImplemento)
+#pragma warning restore SA1402 // Un archivo no puede contener más de un tipo
+        {
+            Implemento = implemento;
+            Operacao = operacao;
+            RecomendacaoImplemento = recomendacaoImplemento;
+        }
+
+        public int Implemento { get; }
+
+        public int Operacao { get; }
+
+        public string RecomendacaoImplemento { get; }
+    }
+}

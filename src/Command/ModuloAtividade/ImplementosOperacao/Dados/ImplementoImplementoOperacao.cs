@@ -1,0 +1,27 @@
+using System.ComponentModel.DataAnnotations;
+using JetBrains.Annotations;
+using PropertyChanged;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Implementos.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.ImplementosOperacao.Dados
+{
+    [UsedImplicitly(ImplicitUseTargetFlags.WithMembers)]
+    [AddINotifyPropertyChangedInterface]
+        public sealed class ImplementoImplementoOperacao
+    {
+        public ImplementoImplementoOperacao(TipoImplementoImplemento tipoImplemento, int identidade, string nome)
+        {
+            TipoImplemento = tipoImplemento;
+            Identidade = identidade;
+            Nome = nome;
+        }
+
+        [Display(Name = "Tipo de Implemento")]
+        public TipoImplementoImplemento TipoImplemento { get; set; }
+
+        public int Identidade { get; set; }
+
+        [Display(Name = "Nome do Implemento")]
+        public string Nome { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.ImplementosOperacao.Eventos
+{
+    public sealed class ImplementoOperacaoNaoEncontrado : EventMessage
+#pragma warning disable SA1402 // Un archivo no puede contener más de un tipo
+    {
+        public ImplementoOperacaoNaoEncontrado(int implemento, int operacao)
+        {
+            Implemento = implemento;
+            Operacao = operacao;
+        }
+
+        public int Implemento { get; }
+
+        public int Operacao { get; }
+    }
+}

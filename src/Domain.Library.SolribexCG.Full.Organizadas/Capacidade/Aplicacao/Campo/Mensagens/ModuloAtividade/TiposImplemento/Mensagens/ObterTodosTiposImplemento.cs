@@ -1,0 +1,12 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.TiposImplemento.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.TiposImplemento.Mensagens
+{
+    public sealed class ObterTodosTiposImplemento : ObterPagina, Query<PaginaResultado<TipoImplemento>>
+    {
+        public ObterTodosTiposImplemento( int numeroPagina, int tamanhoPagina = 100 )
+            : base( numeroPagina, tamanhoPagina ) {; }
+    }
+}

@@ -1,0 +1,15 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsImplemento.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsImplemento.Mensagens
+{
+    public sealed class ObterSomaReferenciasChecklistImplemento : Query<SomaReferenciasChecklistImplemento>
+    {
+        public ObterSomaReferenciasChecklistImplemento( int identidade )
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,12 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsVeiculo.Mensagens
+{
+    public sealed class ObterChecklistVeiculo : Query<ChecklistVeiculo>
+    {
+        public ObterChecklistVeiculo( int identidade ) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento.Mensagens
+{
+    public sealed class ObterSomaReferenciasItemChecklistImplemento : Query<SomaReferenciasItemChecklistImplemento>
+    {
+        public ObterSomaReferenciasItemChecklistImplemento( int identidade )
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,13 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistImplemento.Mensagens
+{
+    public sealed class ObterTodosNomesItensChecklistImplemento : ObterPagina, Query<PaginaResultado<NomeItemChecklistImplemento>>
+    {
+        public ObterTodosNomesItensChecklistImplemento( int numeroPagina, int tamanhoPagina = 100 )
+            : base( numeroPagina, tamanhoPagina )
+        { }
+    }
+}

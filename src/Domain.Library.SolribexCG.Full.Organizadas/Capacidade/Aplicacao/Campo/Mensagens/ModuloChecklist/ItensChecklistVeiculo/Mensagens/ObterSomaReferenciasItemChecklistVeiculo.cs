@@ -1,0 +1,15 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistVeiculo.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistVeiculo.Mensagens
+{
+    public sealed class ObterSomaReferenciasItemChecklistVeiculo : Query<SomaReferenciasItemChecklistVeiculo>
+    {
+        public ObterSomaReferenciasItemChecklistVeiculo( int identidade )
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

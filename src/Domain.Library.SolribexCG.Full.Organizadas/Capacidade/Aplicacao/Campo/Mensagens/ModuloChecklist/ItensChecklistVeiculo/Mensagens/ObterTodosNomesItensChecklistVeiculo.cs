@@ -1,0 +1,13 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistVeiculo.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistVeiculo.Mensagens
+{
+    public sealed class ObterTodosNomesItensChecklistVeiculo : ObterPagina, Query<PaginaResultado<NomeItemChecklistVeiculo>>
+    {
+        public ObterTodosNomesItensChecklistVeiculo( int numeroPagina, int tamanhoPagina = 100 )
+            : base( numeroPagina, tamanhoPagina )
+        { }
+    }
+}

@@ -1,0 +1,12 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Mensagens
+{
+    public sealed class ObterSomaReferenciasConfiguracaoOperacao : Query<SomaReferenciasConfiguracaoOperacao>
+    {
+        public ObterSomaReferenciasConfiguracaoOperacao( int identidade ) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

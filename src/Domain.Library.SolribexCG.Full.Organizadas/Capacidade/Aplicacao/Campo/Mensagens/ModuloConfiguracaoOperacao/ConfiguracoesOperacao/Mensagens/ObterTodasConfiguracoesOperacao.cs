@@ -1,0 +1,14 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+using System;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Mensagens
+{
+    [Serializable]
+    public sealed class ObterTodasConfiguracoesOperacao : ObterPagina, Query<PaginaResultado<ConfiguracaoOperacao>>
+    {
+        public ObterTodasConfiguracoesOperacao( int numeroPagina, int tamanhoPagina = 100 )
+            : base( numeroPagina, tamanhoPagina ) {; }
+    }
+}

@@ -1,0 +1,12 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Mensagens
+{
+    public sealed class ObterTodosNomesConfiguracoesOperacao : ObterPagina, Query<PaginaResultado<NomeConfiguracaoOperacao>>
+    {
+        public ObterTodosNomesConfiguracoesOperacao( int numeroPagina, int tamanhoPagina = 100 )
+            : base( numeroPagina, tamanhoPagina ) {; }
+    }
+}

@@ -1,0 +1,14 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutencao.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutencao
+{
+    public sealed class ObterEventoManutencao : Query<EventoManutencao>
+    {
+        public ObterEventoManutencao(int identidade)
+        {
+            Identidade = identidade;
+        }
+        public int Identidade { get; }
+    }
+}

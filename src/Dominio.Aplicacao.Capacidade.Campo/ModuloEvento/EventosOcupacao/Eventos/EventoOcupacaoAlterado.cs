@@ -1,0 +1,20 @@
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosOcupacao.Eventos
+{
+    public sealed class EventoOcupacaoAlterado : EventMessage
+    {
+        public EventoOcupacaoAlterado(int identidade, string novoNome, float? valorPadrao, UnidadeMedida novoUnidadeMedida)
+        {
+            Identidade = identidade;
+            NovoNome = novoNome;
+            ValorPadrao = valorPadrao;
+            NovoUnidadeMedida = novoUnidadeMedida;
+        }
+        public int Identidade { get; }
+        public string NovoNome { get; }
+        public float? ValorPadrao { get; }
+        public UnidadeMedida NovoUnidadeMedida { get; }
+    }
+}

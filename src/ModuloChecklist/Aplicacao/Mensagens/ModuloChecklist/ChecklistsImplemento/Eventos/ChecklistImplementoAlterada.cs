@@ -1,0 +1,16 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ChecklistsImplemento.Eventos
+{
+    public sealed class ChecklistImplementoAlterada : EventMessage
+    {
+        public ChecklistImplementoAlterada(int identidade, string nome)
+        {
+            Identidade = identidade;
+            Nome = nome;
+        }
+
+        public int Identidade { get; }
+        public string Nome { get; }
+    }
+}

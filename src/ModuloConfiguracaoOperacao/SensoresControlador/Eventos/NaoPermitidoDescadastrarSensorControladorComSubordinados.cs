@@ -1,0 +1,17 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresControlador.Eventos
+{
+    using Solribex.Domain.Application.Messaging;
+
+    public sealed class NaoPermitidoDescadastrarSensorControladorComSubordinados : EventMessage
+    {
+        public NaoPermitidoDescadastrarSensorControladorComSubordinados(int identidadeControlador, int identidadeEventoSensor)
+        {
+            this.IdentidadeControlador = identidadeControlador;
+            this.IdentidadeEventoSensor = identidadeEventoSensor;
+        }
+
+        public int IdentidadeControlador { get; }
+
+        public int IdentidadeEventoSensor { get; }
+    }
+}

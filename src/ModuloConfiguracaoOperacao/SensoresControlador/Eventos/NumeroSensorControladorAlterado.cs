@@ -1,0 +1,20 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresControlador.Eventos
+{
+    using Solribex.Domain.Application.Messaging;
+
+    public sealed class NumeroSensorControladorAlterado : EventMessage
+    {
+        public NumeroSensorControladorAlterado(int identidadeControlador, int identidadeEventoSensor, int novoNumeroSensor)
+        {
+            this.IdentidadeControlador = identidadeControlador;
+            this.IdentidadeEventoSensor = identidadeEventoSensor;
+            this.NovoNumeroSensor = novoNumeroSensor;
+        }
+
+        public int IdentidadeControlador { get; }
+
+        public int IdentidadeEventoSensor { get; }
+
+        public int NovoNumeroSensor { get; }
+    }
+}

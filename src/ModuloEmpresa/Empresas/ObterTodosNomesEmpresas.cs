@@ -1,0 +1,33 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Empresas.Dados;
+
+using Solribex.Domain.Application.Messaging;
+
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Empresas
+{
+    /// <summary>
+    ///     Define a consulta para obter todos os nomes de empresas paginados.
+    /// </summary>
+    public sealed class ObterTodosNomesEmpresas : ObterPagina, Query<PaginaResultado<NomeEmpresa>>
+    {
+        #region Construtores e métodos
+
+        /// <summary>
+        ///     Gera uma nova instância da classe <see cref="ObterTodosNomesEmpresas" />.
+        /// </summary>
+        /// <param name="numeroPagina">
+        ///     Número da página que deve ser obtida. O primeiro é 1 (um).
+        /// </param>
+        /// <param name="tamanhoPagina">
+        ///     Número de elementos da página.
+        ///     Por padrão é 100 (cem).
+        /// </param>
+        public ObterTodosNomesEmpresas(int numeroPagina, int tamanhoPagina = 100)
+            : base(numeroPagina, tamanhoPagina)
+        {
+        }
+
+        #endregion
+    }
+}

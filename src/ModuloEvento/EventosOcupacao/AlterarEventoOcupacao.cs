@@ -1,0 +1,20 @@
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosOcupacao
+{
+    public sealed class AlterarEventoOcupacao : Command
+    {
+        public AlterarEventoOcupacao(int identidade, string novoNome, UnidadeMedida novoUnidadeMedida)
+        {
+            Identidade = identidade;
+            NovoNome = novoNome;
+            NovoUnidadeMedida = novoUnidadeMedida;
+        }
+
+        public int Identidade { get; }
+
+        public string NovoNome { get; }
+        public UnidadeMedida NovoUnidadeMedida { get; }
+    }
+}

@@ -1,0 +1,14 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosOcupacao
+{
+    public sealed class DescadastrarEventoOcupacao : Command
+    {
+        public DescadastrarEventoOcupacao(int identidade)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,18 @@
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosSensor
+{
+    public sealed class AlterarUnidadeMedidaEventoSensor : Command
+    {
+        public AlterarUnidadeMedidaEventoSensor(int identidade, UnidadeMedida novoUnidadeMedida)
+        {
+            Identidade = identidade;
+            NovoUnidadeMedida = novoUnidadeMedida;
+        }
+
+        public int Identidade { get; }
+
+        public UnidadeMedida NovoUnidadeMedida { get; }
+    }
+}

@@ -1,0 +1,31 @@
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
+using Solribex.Validation;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosSensor
+{
+    public sealed class CadastrarEventoSensorComIdentidade : CadastrarEventoSensor
+    {
+        /// <summary>
+        /// Construtor
+        /// </summary>
+        /// <param name="identidade">Identidade a ser utilizada para cadastrar a entidade.</param>
+        /// <param name="identidadeTipo">Identidade do tipo de evento, o qual deve existir previamente.</param>
+        /// <param name="nome">Nome do evento, que deve ser único. Onde, o tamanho do nome da entidade deve ter
+        /// entre zero e cinquenta caracteres.</param>
+        /// <param name="unidadeMedida">Unidade de medida.</param>
+        /// <param name="valorPadrao">Valor padrão.</param>
+        public CadastrarEventoSensorComIdentidade(int identidade, int identidadeTipo, string nome,
+            UnidadeMedida unidadeMedida, float? valorPadrao) :
+            base(identidadeTipo, nome, unidadeMedida, valorPadrao)
+        {
+            Identidade = identidade;
+        }
+
+        public CadastrarEventoSensorComIdentidade(int identidade, CadastrarEventoSensor comando) :
+            this(identidade, Requires.NotNull(comando, nameof(comando)).IdentidadeTipo,
+                 comando.Nome, comando.UnidadeMedida, comando.ValorPadrao)
+        { }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,14 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosSensor.Eventos
+{
+    public sealed class EventoSensorDescadastrado : EventMessage
+    {
+        public EventoSensorDescadastrado(int identidade)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,20 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto.Eventos;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto
+{
+    public sealed class AlterarValorPadraoEventoGasto : Command
+    {
+        public AlterarValorPadraoEventoGasto(int identidade, float? novoValorPadrao)
+        {
+            Identidade = identidade;
+            NovoValorPadrao = novoValorPadrao;
+        }
+
+        public int Identidade { get; }
+
+        public float? NovoValorPadrao { get; }
+    }
+}

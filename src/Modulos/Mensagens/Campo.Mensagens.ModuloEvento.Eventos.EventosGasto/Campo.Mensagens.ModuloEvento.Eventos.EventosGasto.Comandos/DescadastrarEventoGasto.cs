@@ -1,0 +1,16 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto
+{
+    public sealed class DescadastrarEventoGasto : Command
+    {
+        public DescadastrarEventoGasto(int identidade)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Threading;
+
+using PropertyChanged;
+
+using System.ComponentModel.DataAnnotations;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Turnos.Dados
+{
+    public class Turno : INotifyPropertyChanged
+    {
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private int _identidade;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string _nome;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private EmpresaTurno _empresa;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private float _horaInicio;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private float _horaFim;
+        
+        [NonSerialized]
+        private PropertyChangedEventHandler _propertyChanged;
+        public Turno(int identidade, string nome, EmpresaTurno empresa, float horaInicio, float horaFim)
+        {
+            Identidade = identidade;
+            Nome = nome;
+            Empresa = empresa;
+            HoraInicio = horaInicio;
+            HoraFim = horaFim;
+        }
+        [Key]
+        public int Identidade { get => _identidade; set { var @this = this; if (_identidade == value) return; _identidade = value; @this.OnPropertyChanged(EventoArgsCache.Identidade); } }
+        [Required]
+        [Display(Name = "Nome")]
+        public string Nome { get => _nome; set { var @this = this; if (string.Equals(_nome, value, StringComparison.Ordinal)) return; _nome = value; @this.OnPropertyChanged(EventoArgsCache.Nome); } }
+        [Required]
+        [Display(Name = "Empresa")]
+        public EmpresaTurno Empresa { get => _empresa; set { var @this = this; if (object.Equals(_empresa, value)) return; _empresa = value; @this.OnPropertyChanged(EventoArgsCache.Empresa); } }
+        [Required]
+        [Display(Name = "Hora de Início")]
+        public float HoraInicio { get => _horaInicio; set { var @this = this; if (_horaInicio == value) return; _horaInicio = value; @this.OnPropertyChanged(EventoArgsCache.HoraInicio); } }
+        [Required]
+        [Display(Name = "Hora de Fim")]
+        public float HoraFim { get => _horaFim; set { var @this = this; if (_horaFim == value) return; _horaFim = value; @this.OnPropertyChanged(EventoArgsCache.HoraFim); } }
+        public event PropertyChangedEventHandler PropertyChanged
+        {
+            add
+            {
+                var num = _propertyChanged;
+                PropertyChangedEventHandler propertyChangedEventHandler;
+
+                do
+                {
+                    propertyChangedEventHandler = num;
+                    var value2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler, value);
+                    num = Interlocked.CompareExchange(ref _propertyChanged, value2, propertyChangedEventHandler);
+                }
+                while (num != propertyChangedEventHandler);
+            }
+
+            remove
+            {
+                var num = _propertyChanged;
+                PropertyChangedEventHandler propertyChangedEventHandler;
+
+                do
+                {
+                    propertyChangedEventHandler = num;
+                    var value2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler, value);
+                    num = Interlocked.CompareExchange(ref _propertyChanged, value2, propertyChangedEventHandler);
+                }
+                while (num != propertyChangedEventHandler);
+            }
+        }
+        [GeneratedCode("PropertyChanged.Fody", "3.2.8.0")]
+        [DebuggerNonUserCode]
+        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
+        {
+            var num = _propertyChanged;
+            num?.Invoke(this, eventArgs);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Eventos;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloAutenticacao;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao
+{
+    public sealed class AlterarConfiguracaoOperacao
+        : Command<AvisosConfiguracaoOperacao>, RequisicaoCapacidade
+    {
+        public AlterarConfiguracaoOperacao(Solicitante solicitante, int identidade, string novoNome)
+        {
+            Solicitante = solicitante;
+            Identidade = identidade;
+            NovoNome = novoNome;
+        }
+
+        public Solicitante Solicitante { get; }
+        public int Identidade { get; }
+        public string NovoNome { get; }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoManutencao.Dados
+{
+    public class NomeTipoEventoManutencao : IEquatable<NomeTipoEventoManutencao>
+    {
+        public NomeTipoEventoManutencao(int identidade, string nome)
+        {
+            Identidade = identidade;
+            Nome = nome;
+        }
+
+        public int Identidade { get; }
+
+        public string Nome { get; }
+
+        public override bool Equals(object obj)
+        {
+            return obj is NomeTipoEventoManutencao outro && Equals(outro);
+        }
+
+        public bool Equals(NomeTipoEventoManutencao outro)
+        {
+            if (outro == null)
+                return false;
+
+            return Identidade.Equals(outro.Identidade) &&
+                   string.Equals(Nome, outro.Nome, StringComparison.CurrentCulture);
+        }
+
+        public override int GetHashCode()
+        {
+            var hashCode = 0;
+            hashCode = (hashCode * 397) ^ Identidade.GetHashCode();
+            return hashCode;
+        }
+
+        public override string ToString() => Nome ?? "<Empty>";
+    }
+}

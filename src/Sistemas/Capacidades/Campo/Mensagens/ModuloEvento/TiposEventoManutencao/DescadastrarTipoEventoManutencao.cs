@@ -1,0 +1,11 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoManutencao
+{
+    public sealed class DescadastrarTipoEventoManutencao : Command
+    {
+        public DescadastrarTipoEventoManutencao(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

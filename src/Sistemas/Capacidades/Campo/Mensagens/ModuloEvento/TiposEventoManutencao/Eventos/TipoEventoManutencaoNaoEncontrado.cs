@@ -1,0 +1,11 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoManutencao.Eventos
+{
+    public sealed class TipoEventoManutencaoNaoEncontrado : EventMessage
+    {
+        public TipoEventoManutencaoNaoEncontrado(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

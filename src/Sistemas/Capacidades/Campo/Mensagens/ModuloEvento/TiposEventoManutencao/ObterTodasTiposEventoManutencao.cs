@@ -1,0 +1,14 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoManutencao.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoManutencao
+{
+    public sealed class ObterTodasTiposEventoManutencao : ObterPagina, Query<PaginaResultado<TipoEventoManutencao>>
+    {
+        public ObterTodasTiposEventoManutencao(int numeroPagina, int tamanhoPagina = 100) : base(numeroPagina,
+            tamanhoPagina)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Solribex.Validation;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Aplicativos.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Aplicativos
+{
+	public sealed class ObterSomaReferenciasAplicativo : Query<SomaReferenciasAplicativo>
+	{
+		public ObterSomaReferenciasAplicativo(int identidade)
+		{
+			Identidade = identidade;
+		}
+
+		public int Identidade { get; }
+	}
+}

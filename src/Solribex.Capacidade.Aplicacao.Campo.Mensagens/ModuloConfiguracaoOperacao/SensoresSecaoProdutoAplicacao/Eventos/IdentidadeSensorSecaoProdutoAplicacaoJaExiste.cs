@@ -1,0 +1,25 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao.Eventos;
+
+
+public sealed class IdentidadeSensorSecaoProdutoAplicacaoJaExiste : EventMessage
+{
+  public IdentidadeSensorSecaoProdutoAplicacaoJaExiste(int identidadeSecaoProdutoAplicacao, int identidadeEventoSensor)
+  {
+    IdentidadeSecaoProdutoAplicacao = identidadeSecaoProdutoAplicacao;
+    IdentidadeEventoSensor = identidadeEventoSensor;
+  }
+
+  public int IdentidadeSecaoProdutoAplicacao
+  {
+    get;
+  }
+
+  public int IdentidadeEventoSensor
+  {
+    get;
+  }
+
+  public long Total => 0;
+}

@@ -1,0 +1,95 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Threading;
+
+using PropertyChanged;
+
+using System.ComponentModel.DataAnnotations;
+
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEmpresa.FrentesTrabalho.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.FrentesTrabalho.Dados
+{
+    public class FrenteTrabalho : INotifyPropertyChanged
+    {
+        /// <summary>
+        ///     Gera uma nova instância da classe <see cref="FrenteTrabalho" />.
+        /// </summary>
+        /// <param name="identidade">Identificador da frente de trabalho.</param>
+        /// <param name="nome">Nome da frente de trabalho.</param>
+        public FrenteTrabalho(int identidade, string nome, PermissaoPlanejamento permissaoPlanejamento, PermissaoVisualizacaoPlanejamento permissaoVisualizacaoPlanejamento)
+        {
+            Identidade = identidade;
+            Nome       = nome;
+            PermissaoPlanejamento = permissaoPlanejamento;
+            PermissaoVisualizacaoPlanejamento = permissaoVisualizacaoPlanejamento;
+        }
+
+        #region Propriedades
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private int _identidade;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string _nome;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private PermissaoPlanejamento _permissaoPlanejamento;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private PermissaoVisualizacaoPlanejamento _permissaoVisualizacaoPlanejamento;
+        [Key]
+        public int Identidade { get => _identidade; set { var @this = this; if (_identidade == value) return; _identidade = value; @this.OnPropertyChanged(EventoArgsCache.Identidade); } }
+        [Required]
+        [Display(Name = "Nome")]
+        public string Nome { get => _nome; set { var @this = this; if (string.Equals(_nome, value, StringComparison.Ordinal)) return; _nome = value; @this.OnPropertyChanged(EventoArgsCache.Nome); } }
+        [Required]
+        [Display(Name = "Permissão para Criar Planejamento")]
+        public PermissaoPlanejamento PermissaoPlanejamento { get => _permissaoPlanejamento; set { var @this = this; if (_permissaoPlanejamento == value) return; _permissaoPlanejamento = value; @this.OnPropertyChanged(EventoArgsCache.PermissaoPlanejamento); } }
+        [Required]
+        [Display(Name = "Permissao de Visualização de Planejamentos")]
+        public PermissaoVisualizacaoPlanejamento PermissaoVisualizacaoPlanejamento { get => _permissaoVisualizacaoPlanejamento; set { var @this = this; if (_permissaoVisualizacaoPlanejamento == value) return; _permissaoVisualizacaoPlanejamento = value; @this.OnPropertyChanged(EventoArgsCache.PermissaoVisualizacaoPlanejamento); } }
+        [NonSerialized]
+        private PropertyChangedEventHandler _propertyChanged;
+        public event PropertyChangedEventHandler PropertyChanged
+        {
+            add
+            {
+                var num = _propertyChanged;
+                PropertyChangedEventHandler propertyChangedEventHandler;
+
+                do
+                {
+                    propertyChangedEventHandler = num;
+                    var value2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler, value);
+                    num = Interlocked.CompareExchange(ref _propertyChanged, value2, propertyChangedEventHandler);
+                }
+                while (num != propertyChangedEventHandler);
+            }
+
+            remove
+            {
+                var num = _propertyChanged;
+                PropertyChangedEventHandler propertyChangedEventHandler;
+
+                do
+                {
+                    propertyChangedEventHandler = num;
+                    var value2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler, value);
+                    num = Interlocked.CompareExchange(ref _propertyChanged, value2, propertyChangedEventHandler);
+                }
+                while (num != propertyChangedEventHandler);
+            }
+        }
+        [GeneratedCode("PropertyChanged.Fody", "3.2.8.0")]
+        [DebuggerNonUserCode]
+        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
+        {
+            var num = _propertyChanged;
+            num?.Invoke(this, eventArgs);
+        }
+        #endregion
+    }
+}

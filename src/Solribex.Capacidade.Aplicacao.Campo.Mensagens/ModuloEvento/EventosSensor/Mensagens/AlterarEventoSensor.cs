@@ -1,0 +1,24 @@
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosSensor.Mensagens
+{
+    public sealed class AlterarEventoSensor : Command
+    {
+        public AlterarEventoSensor(int identidade, string novoNome, float? valorPadrao, UnidadeMedida novoUnidadeMedida)
+        {
+            Identidade = identidade;
+            NovoNome = novoNome;
+            ValorPadrao = valorPadrao;
+            NovoUnidadeMedida = novoUnidadeMedida;
+        }
+
+        public int Identidade { get; }
+
+        public string NovoNome { get; }
+
+        public float? ValorPadrao { get; }
+
+        public UnidadeMedida NovoUnidadeMedida { get; }
+    }
+}

@@ -1,0 +1,18 @@
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosSensor.Mensagens
+{
+    public sealed class AlterarUnidadeMedidaEventoSensor : Command
+    {
+        public AlterarUnidadeMedidaEventoSensor(int identidade, UnidadeMedida novoUnidadeMedida)
+        {
+            Identidade = identidade;
+            NovoUnidadeMedida = novoUnidadeMedida;
+        }
+
+        public int Identidade { get; }
+
+        public UnidadeMedida NovoUnidadeMedida { get; }
+    }
+}

@@ -1,0 +1,12 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosSensor.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosSensor.Mensagens
+{
+    public sealed class ObterSomaReferenciasEventoSensor : Query<SomaReferenciasEventoSensor>
+    {
+        public ObterSomaReferenciasEventoSensor(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoAlarme.Mensagens
+{
+    public class CadastrarTipoEventoAlarme : Command
+    {
+        public CadastrarTipoEventoAlarme(string nome) => Nome = nome;
+
+        public string Nome { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoAlarme.Mensagens
+{
+    public sealed class DescadastrarTipoEventoAlarme : Command
+    {
+        public DescadastrarTipoEventoAlarme(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

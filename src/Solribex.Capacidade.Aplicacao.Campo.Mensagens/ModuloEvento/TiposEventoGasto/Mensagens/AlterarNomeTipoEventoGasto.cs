@@ -1,0 +1,17 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoGasto.Mensagens
+{
+    public sealed class AlterarNomeTipoEventoGasto : Command
+    {
+        public AlterarNomeTipoEventoGasto(int identidade, string novoNome)
+        {
+            Identidade = identidade;
+            NovoNome = novoNome;
+        }
+
+        public int Identidade { get; }
+
+        public string NovoNome { get; }
+    }
+}

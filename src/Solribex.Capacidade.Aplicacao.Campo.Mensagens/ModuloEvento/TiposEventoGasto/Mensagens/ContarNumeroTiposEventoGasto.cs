@@ -1,0 +1,6 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoGasto.Mensagens
+{
+    public sealed class ContarNumeroTiposEventoGasto : Query<long> { }
+}

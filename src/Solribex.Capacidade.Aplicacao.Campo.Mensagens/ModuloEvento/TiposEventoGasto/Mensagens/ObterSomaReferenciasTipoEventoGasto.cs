@@ -1,0 +1,12 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoGasto.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoGasto.Mensagens
+{
+    public sealed class ObterSomaReferenciasTipoEventoGasto : Query<SomaReferenciasTipoEventoGasto>
+    {
+        public ObterSomaReferenciasTipoEventoGasto(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

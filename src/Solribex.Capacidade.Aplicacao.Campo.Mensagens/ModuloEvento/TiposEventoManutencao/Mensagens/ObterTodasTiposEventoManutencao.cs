@@ -1,0 +1,11 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoManutencao.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoManutencao.Mensagens
+{
+    public sealed class ObterTodasTiposEventoManutencao : ObterPagina, Query<PaginaResultado<TipoEventoManutencao>>
+    {
+        public ObterTodasTiposEventoManutencao(int numeroPagina, int tamanhoPagina = 100) : base(numeroPagina, tamanhoPagina) {}
+    }
+}

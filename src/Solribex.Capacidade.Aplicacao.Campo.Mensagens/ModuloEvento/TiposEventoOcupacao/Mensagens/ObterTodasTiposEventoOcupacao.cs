@@ -1,0 +1,11 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao.Mensagens
+{
+    public sealed class ObterTodasTiposEventoOcupacao : ObterPagina, Query<PaginaResultado<TipoEventoOcupacao>>
+    {
+        public ObterTodasTiposEventoOcupacao(int numeroPagina, int tamanhoPagina = 100) : base(numeroPagina, tamanhoPagina) {}
+    }
+}

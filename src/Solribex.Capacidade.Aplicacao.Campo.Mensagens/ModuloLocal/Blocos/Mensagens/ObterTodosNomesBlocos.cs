@@ -1,0 +1,11 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloLocal.Blocos.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloLocal.Blocos.Mensagens
+{
+    public sealed class ObterTodosNomesBlocos : ObterPagina, Query<PaginaResultado<NomeBloco>>
+    {
+        public ObterTodosNomesBlocos(int numeroPagina, int tamanhoPagina = 100) : base(numeroPagina, tamanhoPagina) {}
+    }
+}

@@ -1,0 +1,18 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoOrdemServico.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoOrdemServico
+{
+  public sealed class ObterFrenteTrabalhoOrdemServico : Query<FrenteTrabalhoOrdemServico>
+  {
+    public ObterFrenteTrabalhoOrdemServico(int identidadeFrenteTrabalho, int identidadeOrdemServico)
+    {
+      IdentidadeFrenteTrabalho = identidadeFrenteTrabalho;
+      IdentidadeOrdemServico = identidadeOrdemServico;
+    }
+
+    public int IdentidadeFrenteTrabalho { get; }
+
+    public int IdentidadeOrdemServico { get; }
+  }
+}

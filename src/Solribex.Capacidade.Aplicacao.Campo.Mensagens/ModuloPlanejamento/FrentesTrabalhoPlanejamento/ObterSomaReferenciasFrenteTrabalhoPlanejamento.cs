@@ -1,0 +1,18 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoPlanejamento.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoPlanejamento
+{
+  public sealed class ObterSomaReferenciasFrenteTrabalhoPlanejamento : Query<SomaReferenciasFrenteTrabalhoPlanejamento>
+  {
+    public ObterSomaReferenciasFrenteTrabalhoPlanejamento(int identidadeFrenteTrabalho, int identidadePlanejamento)
+    {
+      IdentidadeFrenteTrabalho = identidadeFrenteTrabalho;
+      IdentidadePlanejamento = identidadePlanejamento;
+    }
+
+    public int IdentidadeFrenteTrabalho { get; }
+
+    public int IdentidadePlanejamento { get; }
+  }
+}

@@ -1,0 +1,20 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.MicroPlanejamentos
+{
+    public sealed class AlterarMicroPlanejamento : Command
+    {
+        public AlterarMicroPlanejamento(int identidade, string novoNome, string novoNomeCurto)
+        {
+            Identidade = identidade;
+            NovoNome = novoNome;
+            NovoNomeCurto = novoNomeCurto;
+        }
+
+        public int Identidade { get; }
+
+        public string NovoNome { get; }
+
+        public string NovoNomeCurto { get; }
+    }
+}

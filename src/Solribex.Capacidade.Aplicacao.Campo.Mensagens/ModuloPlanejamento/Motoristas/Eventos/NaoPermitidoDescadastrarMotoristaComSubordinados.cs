@@ -1,0 +1,17 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.Motoristas.Eventos
+{
+    public sealed class NaoPermitidoDescadastrarMotoristaComSubordinados : EventMessage
+    {
+        public NaoPermitidoDescadastrarMotoristaComSubordinados(int identidadePessoa, int identidadeVeiculo)
+        {
+            IdentidadePessoa = identidadePessoa;
+            IdentidadeVeiculo = identidadeVeiculo;
+        }
+
+        public int IdentidadePessoa { get; }
+
+        public int IdentidadeVeiculo { get; }
+    }
+}

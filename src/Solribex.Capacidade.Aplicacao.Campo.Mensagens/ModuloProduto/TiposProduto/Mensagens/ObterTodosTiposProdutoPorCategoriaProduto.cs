@@ -1,0 +1,19 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto.Mensagens
+{
+    public sealed class ObterTodosTiposProdutoPorCategoriaProduto
+        : ObterPagina,
+        Query<PaginaResultado<TipoProduto>>
+    {
+        public ObterTodosTiposProdutoPorCategoriaProduto(int identidadeCategoriaProduto, int numeroPagina, int tamanhoPagina = 100)
+            : base(numeroPagina, tamanhoPagina)
+        {
+            this.IdentidadeCategoriaProduto = identidadeCategoriaProduto;
+        }
+
+        public int IdentidadeCategoriaProduto { get; }
+    }
+}

@@ -1,0 +1,16 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Frotas.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Frotas.Mensagens
+{
+    public sealed class ObterTodosNomesFrotas
+        : ObterPagina,
+        Query<PaginaResultado<NomeFrota>>
+    {
+        public ObterTodosNomesFrotas(int numeroPagina, int tamanhoPagina = 100)
+            : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

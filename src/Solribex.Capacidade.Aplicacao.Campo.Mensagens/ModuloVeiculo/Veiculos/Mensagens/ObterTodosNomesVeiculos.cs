@@ -1,0 +1,16 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Veiculos.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Veiculos.Mensagens
+{
+    public sealed class ObterTodosNomesVeiculos
+        : ObterPagina,
+        Query<PaginaResultado<NomeVeiculo>>
+    {
+        public ObterTodosNomesVeiculos(int numeroPagina, int tamanhoPagina = 100)
+            : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

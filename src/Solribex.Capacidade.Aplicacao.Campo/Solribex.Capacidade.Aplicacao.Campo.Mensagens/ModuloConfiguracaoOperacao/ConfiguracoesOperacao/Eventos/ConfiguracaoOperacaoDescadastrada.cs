@@ -1,0 +1,26 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Eventos
+{
+    /// <summary>
+    /// Representa um evento que indica que uma configuração da operação foi descadastrada.
+    /// </summary>
+    public sealed class ConfiguracaoOperacaoDescadastrada : EventMessage
+    {
+        public ConfiguracaoOperacaoDescadastrada(int identidade, string nome)
+        {
+            Identidade = identidade;
+            Nome = nome;
+        }
+
+        /// <summary>
+        /// Obtém a identidade da configuração da operação.
+        /// </summary>
+        public int Identidade { get; }
+
+        /// <summary>
+        /// Obtém o nome da configuração da operação.
+        /// </summary>
+        public string Nome { get; }
+    }
+}

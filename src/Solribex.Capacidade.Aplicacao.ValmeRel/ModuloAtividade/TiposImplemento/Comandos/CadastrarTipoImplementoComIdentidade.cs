@@ -1,0 +1,22 @@
+using JetBrains.Annotations;
+using Solribex.Validation;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.TiposImplemento
+{
+    public sealed class CadastrarTipoImplementoComIdentidade : CadastrarTipoImplemento
+    {
+        public CadastrarTipoImplementoComIdentidade(int identidade, [NotNull] string nome, int? tipoChecklistImplemento)
+            : base(nome, tipoChecklistImplemento)
+        {
+            Identidade = identidade;
+        }
+
+        public CadastrarTipoImplementoComIdentidade(int identidade, [NotNull] CadastrarTipoImplemento comando)
+            : base(Requires.NotNull(comando, nameof(comando)).Nome, comando.ChecklistImplemento)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.TiposImplemento
+{
+    public sealed class ContarNumeroTiposImplemento : Query<long>
+    {
+        public ContarNumeroTiposImplemento()
+        {
+        }
+    }
+}

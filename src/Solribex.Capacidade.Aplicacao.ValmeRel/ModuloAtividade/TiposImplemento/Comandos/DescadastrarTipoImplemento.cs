@@ -1,0 +1,11 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.TiposImplemento
+{
+    public sealed class DescadastrarTipoImplemento : Command
+    {
+        public DescadastrarTipoImplemento(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

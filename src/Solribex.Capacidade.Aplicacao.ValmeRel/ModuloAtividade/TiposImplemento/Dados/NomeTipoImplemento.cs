@@ -1,0 +1,43 @@
+using System;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.TiposImplemento.Dados
+{
+    public class NomeTipoImplemento : IEquatable<NomeTipoImplemento>
+    {
+        public NomeTipoImplemento(int identidade, string nome)
+        {
+            Identidade = identidade;
+            Nome = nome;
+        }
+
+        public int Identidade { get; }
+
+        public string Nome { get; }
+
+        public override bool Equals(object obj)
+        {
+            return obj is NomeTipoImplemento implemento && Equals(implemento);
+        }
+
+        public bool Equals(NomeTipoImplemento outro)
+        {
+            if (outro == null)
+                return false;
+
+            return Identidade.Equals(outro.Identidade) &&
+                string.Equals(Nome, outro.Nome, StringComparison.CurrentCulture);
+        }
+
+        public override int GetHashCode()
+        {
+            var hashCode = 0;
+            hashCode = (hashCode*397) ^ Identidade.GetHashCode();
+            return hashCode;
+        }
+
+        public override string ToString()
+        {
+            return Nome ?? "<Empty>";
+        }
+    }
+}

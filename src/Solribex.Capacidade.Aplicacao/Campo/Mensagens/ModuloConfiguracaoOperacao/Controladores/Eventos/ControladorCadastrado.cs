@@ -1,0 +1,26 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Eventos
+{
+    public sealed class ControladorCadastrado : EventMessage
+    {
+        public ControladorCadastrado(int identidade,
+            int identidadeSecaoProdutoAplicacao,
+            string nome,
+            short numeroControlador)
+        {
+            Identidade = identidade;
+            IdentidadeSecaoProdutoAplicacao = identidadeSecaoProdutoAplicacao;
+            Nome = nome;
+            NumeroControlador = numeroControlador;
+        }
+
+        public int Identidade { get; }
+
+        public int IdentidadeSecaoProdutoAplicacao { get; }
+
+        public string Nome { get; }
+
+        public short NumeroControlador { get; }
+    }
+}

@@ -1,0 +1,13 @@
+using Solribex.Domain.Application.Messaging;
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Eventos
+{
+    public sealed class NaoPermitidoDescadastrarControladorComSubordinados : EventMessage
+    {
+        public NaoPermitidoDescadastrarControladorComSubordinados(int identidade)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,17 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores
+{
+    [System.Serializable]
+    public sealed class ObterTodosControladores : ObterPagina, Query<PaginaResultado<Controlador>>
+    {
+        public ObterTodosControladores(int numeroPagina,
+          int tamanhoPagina = 100)
+          : base(numeroPagina,
+              tamanhoPagina)
+        {
+        }
+    }
+}

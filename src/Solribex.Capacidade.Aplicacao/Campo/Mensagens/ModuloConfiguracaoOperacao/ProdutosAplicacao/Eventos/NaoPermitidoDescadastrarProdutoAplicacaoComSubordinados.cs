@@ -1,0 +1,14 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao.Eventos
+{
+    public sealed class NaoPermitidoDescadastrarProdutoAplicacaoComSubordinados : EventMessage
+    {
+        public NaoPermitidoDescadastrarProdutoAplicacaoComSubordinados(int identidade)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,16 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao
+{
+    public sealed class ObterTodosNomesProdutosAplicacao : ObterPagina, Query<PaginaResultado<NomeProdutoAplicacao>>
+    {
+        public ObterTodosNomesProdutosAplicacao(int numeroPagina,
+            int tamanhoPagina = 100)
+            : base(numeroPagina,
+                  tamanhoPagina)
+        {
+        }
+    }
+}

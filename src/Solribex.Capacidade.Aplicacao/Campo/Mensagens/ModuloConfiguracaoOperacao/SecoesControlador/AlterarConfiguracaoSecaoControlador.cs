@@ -1,0 +1,26 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador
+{
+    public sealed class AlterarConfiguracaoSecaoControlador : Command
+    {
+        public AlterarConfiguracaoSecaoControlador(int identidade,
+            float novoDeslocamentoX,
+            float novoDeslocamentoY,
+            float novaLargura)
+        {
+            Identidade = identidade;
+            NovoDeslocamentoX = novoDeslocamentoX;
+            NovoDeslocamentoY = novoDeslocamentoY;
+            NovaLargura = novaLargura;
+        }
+
+        public int Identidade { get; }
+
+        public float NovoDeslocamentoX { get; }
+
+        public float NovoDeslocamentoY { get; }
+
+        public float NovaLargura { get; }
+    }
+}

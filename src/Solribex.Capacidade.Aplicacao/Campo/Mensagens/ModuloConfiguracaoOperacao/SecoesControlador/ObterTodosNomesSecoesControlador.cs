@@ -1,0 +1,17 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador
+{
+    public sealed class ObterTodosNomesSecoesControlador : ObterPagina, Query<PaginaResultado<NomeSecaoControlador>>
+    {
+        public ObterTodosNomesSecoesControlador(int numeroPagina,
+            int tamanhoPagina = 100)
+            : base(numeroPagina,
+                  tamanhoPagina)
+        {
+        }
+    }
+}

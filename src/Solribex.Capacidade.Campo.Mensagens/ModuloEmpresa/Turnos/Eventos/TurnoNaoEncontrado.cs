@@ -1,0 +1,9 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Turnos.Eventos {
+    using Solribex.Domain.Application.Messaging;
+
+    public sealed class TurnoNaoEncontrado : EventMessage {
+        public TurnoNaoEncontrado(int identidade) => this.Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

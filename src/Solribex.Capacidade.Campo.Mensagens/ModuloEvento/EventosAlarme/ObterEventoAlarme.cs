@@ -1,0 +1,12 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme {
+    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme.Dados;
+    using Solribex.Domain.Application.Messaging;
+
+    public sealed class ObterEventoAlarme : Query<EventoAlarme> {
+        public ObterEventoAlarme(int identidade) {
+            this.Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

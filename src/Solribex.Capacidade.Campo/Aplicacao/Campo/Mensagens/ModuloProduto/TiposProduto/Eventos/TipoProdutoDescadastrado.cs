@@ -1,0 +1,14 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.TiposProduto.Eventos
+{
+    public sealed class TipoProdutoDescadastrado : EventMessage
+    {
+        public TipoProdutoDescadastrado(int identidade)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

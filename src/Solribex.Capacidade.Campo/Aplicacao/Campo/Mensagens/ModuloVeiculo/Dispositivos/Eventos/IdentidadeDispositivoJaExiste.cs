@@ -1,0 +1,11 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Dispositivos.Eventos
+{
+    public sealed class IdentidadeDispositivoJaExiste : EventMessage
+    {
+        public IdentidadeDispositivoJaExiste(int identidade) => Identidade = identidade;
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,22 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Operacoes.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Dominio.Aplicacao.Consulta;
+using System;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Operacoes
+{
+    /// <summary>
+    /// Consulta para obter todas as operações.
+    /// </summary>
+    public sealed class ObterTodasOperacoes : ObterPagina, Query<PaginaResultado<Operacao>>
+    {
+        /// <summary>
+        /// Inicializa uma nova instância.
+        /// </summary>
+        /// <param name="numeroPagina">Número da página sobre os dados a serem requisitados.</param>
+        /// <param name="tamanhoPagina">Tamanho de itens contidos na página.</param>
+        public ObterTodasOperacoes(Int32 numeroPagina, Int32 tamanhoPagina = 100) : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

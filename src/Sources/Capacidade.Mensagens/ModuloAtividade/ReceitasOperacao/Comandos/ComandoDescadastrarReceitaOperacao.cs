@@ -1,0 +1,32 @@
+using System;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.ReceitasOperacao
+{
+    /// <summary>
+    /// Comando para descadastrar uma Receita Operação.
+    /// </summary>
+    public sealed class DescadastrarReceitaOperacao : Command
+    {
+        /// <summary>
+        /// Inicializa a nova instância.
+        /// </summary>
+        /// <param name="receita">Identidade da Receita</param>
+        /// <param name="operacao">Identidade da Operação</param>
+        public DescadastrarReceitaOperacao(Int32 receita, Int32 operacao)
+        {
+            Receita = receita;
+            Operacao = operacao;
+        }
+
+        /// <summary>
+        /// Identidade da Receita
+        /// </summary>
+        public Int32 Receita { get; }
+
+        /// <summary>
+        /// Identidade da Operação
+        /// </summary>
+        public Int32 Operacao { get; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.TiposAtividade.Eventos
+{
+    /// <summary>
+    /// Evento que indica a remoção de tipo atividade.
+    /// </summary>
+    public sealed class TipoAtividadeDescadastrada : EventMessage
+    {
+        /// <summary>
+        /// Inicializa uma nova instância.
+        /// </summary>
+        /// <param name="identidade">Identidade do tipo atividade.</param>
+        public TipoAtividadeDescadastrada(Int32 identidade) => Identidade = identidade;
+
+        /// <summary>
+        /// Identidade do tipo atividade.
+        /// </summary>
+        public Int32 Identidade { get; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Mensagens
+{
+    using Solribex.Domain.Application.Messaging;
+
+    public sealed class AlterarNumeroControlador : Command
+    {
+        public AlterarNumeroControlador(int identidade, short novoNumeroControlador)
+        {
+            Identidade = identidade;
+            NovoNumeroControlador = novoNumeroControlador;
+        }
+
+        public int Identidade { get; }
+
+        public short NovoNumeroControlador { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Mensagens
+{
+    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Dados;
+    using Solribex.Domain.Application.Messaging;
+
+    public sealed class ObterSomaReferenciasControlador : Query<SomaReferenciasControlador>
+    {
+        public ObterSomaReferenciasControlador(int identidade)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Mensagens
+{
+    using System;
+    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Dados;
+    using Solribex.Domain.Application.Messaging;
+    using Solribex.Gic.Estrutura.Aplicacao;
+    
+    [Serializable]
+    public sealed class ObterTodosControladores : ObterPagina, Query<PaginaResultado<Controlador>>
+    {
+        public ObterTodosControladores(int numeroPagina, int tamanhoPagina = 100)
+            : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Mensagens
+{
+    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Dados;
+    using Solribex.Domain.Application.Messaging;
+    using Solribex.Gic.Estrutura.Aplicacao;
+
+    public sealed class ObterTodosNomesControladores : ObterPagina, Query<PaginaResultado<NomeControlador>>
+    {
+        public ObterTodosNomesControladores(int numeroPagina, int tamanhoPagina = 100)
+            : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

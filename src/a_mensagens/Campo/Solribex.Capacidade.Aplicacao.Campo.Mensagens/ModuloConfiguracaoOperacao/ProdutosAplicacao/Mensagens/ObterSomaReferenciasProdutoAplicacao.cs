@@ -1,0 +1,18 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao.Mensagens
+{
+    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao.Dados;
+    using Solribex.Domain.Application.Messaging;
+
+    public sealed class ObterSomaReferenciasProdutoAplicacao : Query<SomaReferenciasProdutoAplicacao>
+    {
+        public ObterSomaReferenciasProdutoAplicacao(int identidade, int identidadeConfiguracao)
+        {
+            Identidade = identidade;
+            IdentidadeConfiguracao = identidadeConfiguracao;
+        }
+
+        public int Identidade { get; }
+
+        public int IdentidadeConfiguracao { get; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao.Mensagens
+{
+    using System;
+    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao.Dados;
+    using Solribex.Domain.Application.Messaging;
+    using Solribex.Gic.Estrutura.Aplicacao;
+    
+    [Serializable]
+    public sealed class ObterTodosProdutosAplicacao : ObterPagina, Query<PaginaResultado<ProdutoAplicacao>>
+    {
+        public ObterTodosProdutosAplicacao(int numeroPagina, int tamanhoPagina = 100)
+            : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Mensagens
+{
+    using Solribex.Domain.Application.Messaging;
+
+    public sealed class AlterarNomeSecaoControlador : Command
+    {
+        public AlterarNomeSecaoControlador(int identidade, string novoNome)
+        {
+            Identidade = identidade;
+            NovoNome = novoNome;
+        }
+
+        public int Identidade { get; }
+
+        public string NovoNome { get; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Mensagens
+{
+    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Dados;
+    using Solribex.Domain.Application.Messaging;
+
+    public sealed class ObterSecaoControlador : Query<SecaoControlador>
+    {
+        public ObterSecaoControlador(int identidade)
+        {
+            Identidade = identidade;
+        }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Mensagens
+{
+    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Dados;
+    using Solribex.Domain.Application.Messaging;
+    using Solribex.Gic.Estrutura.Aplicacao;
+
+    public sealed class ObterTodosNomesSecoesControlador : ObterPagina, Query<PaginaResultado<NomeSecaoControlador>>
+    {
+        public ObterTodosNomesSecoesControlador(int numeroPagina, int tamanhoPagina = 100)
+            : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresControlador.Mensagens
+{
+    using System;
+    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresControlador.Dados;
+    using Solribex.Domain.Application.Messaging;
+    using Solribex.Gic.Estrutura.Aplicacao;
+    
+    [Serializable]
+    public sealed class ObterTodosSensoresControlador : ObterPagina, Query<PaginaResultado<SensorControlador>>
+    {
+        public ObterTodosSensoresControlador(int numeroPagina, int tamanhoPagina = 100)
+            : base(numeroPagina, tamanhoPagina)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme.Mensagens;
+
+public sealed class AlterarValorPadraoEventoAlarme : Command
+{
+    public AlterarValorPadraoEventoAlarme(int identidade, float? novoValorPadrao)
+    {
+        Identidade = identidade;
+        NovoValorPadrao = novoValorPadrao;
+    }
+
+    public int Identidade { get; }
+
+    public float? NovoValorPadrao { get; }
+}

@@ -1,0 +1,21 @@
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+using Solribex.Validation;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme.Mensagens;
+
+public sealed class CadastrarEventoAlarmeComIdentidade : CadastrarEventoAlarme
+{
+    public CadastrarEventoAlarmeComIdentidade(int identidade, int identidadeTipo, string nome, UnidadeMedida unidadeMedida, float? valorPadrao)
+        : base(identidadeTipo, nome, unidadeMedida, valorPadrao)
+    {
+        Identidade = identidade;
+    }
+
+    public CadastrarEventoAlarmeComIdentidade(int identidade, CadastrarEventoAlarme comando)
+        : this(identidade, Requires.NotNull(comando, nameof(comando)).IdentidadeTipo, comando.Nome, comando.UnidadeMedida, comando.ValorPadrao)
+    {
+    }
+
+    public int Identidade { get; }
+}

@@ -1,0 +1,7 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme.Mensagens;
+
+public sealed class ContarNumeroEventosAlarme : Query<long>
+{
+}

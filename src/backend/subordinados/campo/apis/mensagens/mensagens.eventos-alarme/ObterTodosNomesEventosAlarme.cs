@@ -1,0 +1,13 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme.Mensagens;
+
+public sealed class ObterTodosNomesEventosAlarme : ObterPagina, Query<PaginaResultado<NomeEventoAlarme>>
+{
+    public ObterTodosNomesEventosAlarme(int numeroPagina, int tamanhoPagina = 100)
+        : base(numeroPagina, tamanhoPagina)
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto.Mensagens;
+
+public sealed class AlterarNomeEventoGasto : Command
+{
+    public AlterarNomeEventoGasto(int identidade, string novoNome)
+    {
+        Identidade = identidade;
+        NovoNome = novoNome;
+    }
+
+    public int Identidade { get; }
+
+    public string NovoNome { get; }
+}

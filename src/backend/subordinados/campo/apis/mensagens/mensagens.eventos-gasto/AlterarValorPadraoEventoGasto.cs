@@ -1,0 +1,16 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto.Mensagens;
+
+public sealed class AlterarValorPadraoEventoGasto : Command
+{
+    public AlterarValorPadraoEventoGasto(int identidade, float? novoValorPadrao)
+    {
+        Identidade = identidade;
+        NovoValorPadrao = novoValorPadrao;
+    }
+
+    public int Identidade { get; }
+
+    public float? NovoValorPadrao { get; }
+}

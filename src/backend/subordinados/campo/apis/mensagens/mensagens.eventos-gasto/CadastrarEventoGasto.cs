@@ -1,0 +1,23 @@
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto.Mensagens;
+
+public class CadastrarEventoGasto : Command
+{
+    public CadastrarEventoGasto(int identidadeTipo, string nome, UnidadeMedida unidadeMedida, float? valorPadrao)
+    {
+        IdentidadeTipo = identidadeTipo;
+        Nome = nome;
+        UnidadeMedida = unidadeMedida;
+        ValorPadrao = valorPadrao;
+    }
+
+    public int IdentidadeTipo { get; }
+
+    public string Nome { get; }
+
+    public UnidadeMedida UnidadeMedida { get; }
+
+    public float? ValorPadrao { get; }
+}

@@ -1,0 +1,17 @@
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutencao.Mensagens;
+
+public sealed class AlterarUnidadeMedidaEventoManutencao : Command
+{
+    public AlterarUnidadeMedidaEventoManutencao(int identidade, UnidadeMedida novoUnidadeMedida)
+    {
+        Identidade = identidade;
+        NovoUnidadeMedida = novoUnidadeMedida;
+    }
+
+    public int Identidade { get; }
+
+    public UnidadeMedida NovoUnidadeMedida { get; }
+}

@@ -1,0 +1,7 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosOcupacao.Mensagens;
+
+public sealed class ContarNumeroEventosOcupacao : Query<long>
+{
+}

@@ -1,0 +1,22 @@
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalho.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento.Dados
+{
+	public sealed class FrenteTrabalhoFrenteTrabalhoMicroPlanejamento : INotifyPropertyChanged
+	{
+		public FrenteTrabalhoFrenteTrabalhoMicroPlanejamento(int identidade, string nome)
+		{
+			Identidade = identidade;
+			Nome       = nome;
+		}
+		
+		public int Identidade { get; set; }
+		
+		[Display(Name = "Nome da Frente de Trabalho")]
+		public string Nome { get; set; }
+
+		public event PropertyChangedEventHandler PropertyChanged;
+	}
+}

@@ -1,0 +1,23 @@
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalho.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoOrdemServico.Dados
+{
+	public sealed class FrenteTrabalhoFrenteTrabalhoOrdemServico : INotifyPropertyChanged
+	{
+		public FrenteTrabalhoFrenteTrabalhoOrdemServico (int identidade, string nome)
+		{
+			Identidade = identidade;
+			Nome = nome;
+		}
+		
+		public int Identidade { get; set; }
+		
+		[Display(Name = "Nome da Frente de Trabalho")]
+		[Required]
+		public string Nome { get; set; }
+
+		public event PropertyChangedEventHandler PropertyChanged;
+	}
+}
