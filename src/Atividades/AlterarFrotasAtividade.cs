@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Atividades.Dados;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.FrotasAtividade.Dados;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Validation;
 

@@ -1,6 +1,5 @@
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento.Dados
 {
-    using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento.Dados;
     using Mensagens.ModuloPlanejamento.MicroPlanejamentos.Dados;
 
     /// <summary>

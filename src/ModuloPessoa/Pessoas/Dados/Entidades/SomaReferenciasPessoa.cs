@@ -4,7 +4,6 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPessoa.Pessoas.Dad
 
     using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento.Dados;
     using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.MicroPlanejamentos.Dados;
-    using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.PacotesTrabalho.Dados;
 
     #endregion
 

@@ -1,4 +1,4 @@
-using Solribex.Gic.Estrutura.Aplicacao;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
 using Solribex.Validation;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosSensor.Mensagens

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloProduto.Receitas.Dados;
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Produtos.Dados;
 using Solribex.Validation;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Receitas.Mensagens

@@ -8,7 +8,6 @@ using Solribex.Dominio.Aplicacao.Consulta;
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao
 {
    using System;
-    using Solribex.Dominio.Aplicacao.Exception;
 
     public sealed class ObterSecaoProdutoAplicacao : Query<Dados.SecaoProdutoAplicacao>
     {

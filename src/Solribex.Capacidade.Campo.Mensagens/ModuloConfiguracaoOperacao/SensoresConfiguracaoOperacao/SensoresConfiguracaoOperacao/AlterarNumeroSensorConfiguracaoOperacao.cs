@@ -7,7 +7,6 @@ using Solribex.Domain.Application.Messaging;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresConfiguracaoOperacao
 {
-    using Solribex.Dominio.Aplicacao.Exception;
 
     public sealed class AlterarNumeroSensorConfiguracaoOperacao : Command
     {

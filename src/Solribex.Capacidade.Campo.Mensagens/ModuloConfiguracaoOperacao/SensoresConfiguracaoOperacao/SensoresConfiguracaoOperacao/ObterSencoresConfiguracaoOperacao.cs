@@ -8,7 +8,6 @@ using Solribex.Dominio.Aplicacao.Consulta;
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresConfiguracaoOperacao
 {
    using System;
-    using Solribex.Dominio.Aplicacao.Exception;
 
     public sealed class ObterSensorConfiguracaoOperacao : Query<Dados.SensorConfiguracaoOperacao>
     {

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Dados;
-using Solribex.Dominio.Aplicacao.Exception;
 
 
 

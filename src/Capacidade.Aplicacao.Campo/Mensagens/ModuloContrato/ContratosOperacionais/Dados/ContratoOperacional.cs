@@ -57,5 +57,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.Contratos
 
         [Display(Name = "Mapa de Aplicação")]
         public object? MapaAplicacao { get; set; }
+
+        public event PropertyChangedEventHandler? PropertyChanged;
     }
 }

@@ -23,5 +23,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.Contratos
 
         [Display(Name = "Nome da Operação")]
         public string? Nome { get; set; }
+
+        public event PropertyChangedEventHandler? PropertyChanged;
     }
 }

@@ -27,5 +27,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloContrato.Contratos
         [Display(Name = "Nome da Ordem de Serviço")]
         public string? Nome { get; set; }
         public override string ToString() => Nome!;
+
+        public event PropertyChangedEventHandler? PropertyChanged;
     }
 }

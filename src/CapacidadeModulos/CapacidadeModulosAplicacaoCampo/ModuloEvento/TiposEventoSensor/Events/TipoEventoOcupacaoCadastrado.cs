@@ -1,8 +1,8 @@
 using Solribex.Domain.Application.Messaging;
-using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao.Eventos
 {
+    using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
     public sealed class TipoEventoOcupacaoCadastrado : EventMessage
     {
         public TipoEventoOcupacaoCadastrado(int identidade, string nome, Estrutura.ClassificacaoTipoEventoOcupacao classificacao)

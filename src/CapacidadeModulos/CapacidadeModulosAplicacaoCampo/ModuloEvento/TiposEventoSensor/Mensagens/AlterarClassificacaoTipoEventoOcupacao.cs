@@ -1,8 +1,8 @@
 using Solribex.Domain.Application.Messaging;
-using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao
 {
+    using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
     public sealed class AlterarClassificacaoTipoEventoOcupacao : Command
     {
         public AlterarClassificacaoTipoEventoOcupacao(int identidade, Estrutura.ClassificacaoTipoEventoOcupacao novaClassificacao) : base()

@@ -1,8 +1,8 @@
 using Solribex.Domain.Application.Messaging;
-using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao
 {
+    using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
     public class CadastrarTipoEventoOcupacao : Command
     {
         public CadastrarTipoEventoOcupacao(string nome, Estrutura.ClassificacaoTipoEventoOcupacao classificacao) : base()

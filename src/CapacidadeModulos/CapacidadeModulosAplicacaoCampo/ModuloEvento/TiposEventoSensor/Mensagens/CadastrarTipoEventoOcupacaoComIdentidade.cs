@@ -1,8 +1,8 @@
 using Solribex.Validation;
-using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.TiposEventoOcupacao
 {
+    using Estrutura = Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEvento.TiposEventoOcupacao;
     public sealed class CadastrarTipoEventoOcupacaoComIdentidade : CadastrarTipoEventoOcupacao
     {
         public CadastrarTipoEventoOcupacaoComIdentidade(int identidade, string nome, Estrutura.ClassificacaoTipoEventoOcupacao classificacao)

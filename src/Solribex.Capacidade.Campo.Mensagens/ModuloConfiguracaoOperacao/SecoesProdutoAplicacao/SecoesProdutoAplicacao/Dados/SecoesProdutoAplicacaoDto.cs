@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao.Dados
 {
     using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao.Dados;
-    using Solribex.Dominio.Aplicacao.Exception;
 
     public class NomeSecaoProdutoAplicacao : IEquatable<NomeSecaoProdutoAplicacao>
     {

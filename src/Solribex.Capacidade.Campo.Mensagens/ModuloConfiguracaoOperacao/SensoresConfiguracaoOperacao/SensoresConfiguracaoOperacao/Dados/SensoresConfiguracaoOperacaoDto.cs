@@ -6,7 +6,6 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperac
 {
     using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Dados;
     using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosSensor.Dados;
-    using Solribex.Dominio.Aplicacao.Exception;
 
     public sealed class ConfiguracaoOperacaoSensorConfiguracaoOperacao
     {

@@ -2,7 +2,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.Motor
 {
     using Dados;
     using Domain.Application.Messaging;
-    using Gic.Estrutura.Aplicacao;
+    using Dominio.Aplicacao.Consulta;
 
     public sealed class ObterTodosMotoristas : ObterPagina, Query<PaginaResultado<Motorista>>
     {

@@ -2,7 +2,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloPlanejamento.Orden
 {
     using Dados;
     using Domain.Application.Messaging;
-    using Gic.Estrutura.Aplicacao;
+    using Dominio.Aplicacao.Consulta;
 
     public sealed class ObterTodasOrdensServico : ObterPagina, Query<PaginaResultado<OrdemServico>>
     {

@@ -2,7 +2,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Categorias
 {
     using Dados;
     using Domain.Application.Messaging;
-    using Gic.Estrutura.Aplicacao;
+    using Dominio.Aplicacao.Consulta;
 
     public sealed class ObterTodosNomesCategoriasProduto : ObterPagina, Query<PaginaResultado<NomeCategoriaProduto>>
     {

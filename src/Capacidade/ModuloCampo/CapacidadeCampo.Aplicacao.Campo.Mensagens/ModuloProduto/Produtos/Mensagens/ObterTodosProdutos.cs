@@ -2,7 +2,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Produtos.M
 {
     using Dados;
     using Domain.Application.Messaging;
-    using Gic.Estrutura.Aplicacao;
+    using Dominio.Aplicacao.Consulta;
 
     public sealed class ObterTodosProdutos : ObterPagina, Query<PaginaResultado<Produto>>
     {

@@ -2,7 +2,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperac
 {
     using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.Controladores.Dados;
     using Solribex.Domain.Application.Messaging;
-    using Solribex.Gic.Estrutura.Aplicacao;
+    using Solribex.Dominio.Aplicacao.Consulta;
 
     public sealed class ObterTodosNomesControladores : ObterPagina, Query<PaginaResultado<NomeControlador>>
     {

@@ -3,7 +3,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperac
     using System;
     using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.SensoresControlador.Dados;
     using Solribex.Domain.Application.Messaging;
-    using Solribex.Gic.Estrutura.Aplicacao;
+    using Solribex.Dominio.Aplicacao.Consulta;
     
     [Serializable]
     public sealed class ObterTodosSensoresControlador : ObterPagina, Query<PaginaResultado<SensorControlador>>

@@ -1,6 +1,6 @@
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Turnos.Dados;
 using Solribex.Domain.Application.Messaging;
-using Solribex.Gic.Estrutura.Aplicacao;
+using Solribex.Dominio.Aplicacao.Consulta;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Turnos.Mensagens;
 

@@ -1,5 +1,5 @@
 using Solribex.Domain.Application.Messaging;
-using Solribex.Gic.Estrutura.Aplicacao;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosGasto.Mensagens;
 

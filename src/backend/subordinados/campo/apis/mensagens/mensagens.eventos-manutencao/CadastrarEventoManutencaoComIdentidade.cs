@@ -1,5 +1,5 @@
 using Solribex.Domain.Application.Messaging;
-using Solribex.Gic.Estrutura.Aplicacao;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
 using Solribex.Validation;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutencao.Mensagens;

@@ -1,6 +1,6 @@
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Dados;
 using Solribex.Domain.Application.Messaging;
-using Solribex.Gic.Estrutura.Aplicacao;
+using Solribex.Dominio.Aplicacao.Consulta;
 using System;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloConfiguracaoOperacao.ConfiguracoesOperacao.Mensagens

@@ -1,0 +1,6 @@
+namespace Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEmpresa.FrentesTrabalho.Dados
+{
+    public enum PermissaoPlanejamento
+    {
+    }
+}

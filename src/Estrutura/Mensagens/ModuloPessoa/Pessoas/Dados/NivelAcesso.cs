@@ -1,0 +1,6 @@
+namespace Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloPessoa.Pessoas.Dados
+{
+    public enum NivelAcesso
+    {
+    }
+}
