@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Runtime.CompilerServices;
 
 namespace Solribex.Validation
 {
@@ -46,7 +47,7 @@ namespace Solribex.Validation
         /// Lança para um valor que um switch não trata; <typeparamref name="T" /> é o tipo do switch.
         /// </summary>
         public static T IncompleteMatches<T>(object value) =>
-            throw new InvalidOperationException(string.Format(CultureInfo.CurrentCulture, Messages.IncompleteMatches, value, typeof(T).Name));
+            throw new SwitchExpressionException(value);
     }
 
     public static class Messages
@@ -54,8 +55,6 @@ namespace Solribex.Validation
         internal const string NullElement = "The collection '{0}' must not hold a null element.";
 
         internal const string LessThanZero = "'{0}' must not be less than zero.";
-
-        internal const string IncompleteMatches = "The value '{0}' is not handled when matching for {1}.";
 
         public static class ObjectMembers
         {

@@ -7,9 +7,11 @@ using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutenc
 using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
 using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Domain.Application.Messaging;
+using PropertyChanged;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutencao.Dados
 {
+    [DoNotNotify]
     public class EventoManutencao : INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

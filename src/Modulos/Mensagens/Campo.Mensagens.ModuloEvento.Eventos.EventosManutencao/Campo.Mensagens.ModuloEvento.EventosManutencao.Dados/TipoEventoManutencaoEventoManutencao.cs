@@ -6,9 +6,11 @@ using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutenc
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutencao.Dados;
 using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Domain.Application.Messaging;
+using PropertyChanged;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosManutencao.Dados
 {
+    [DoNotNotify]
     public sealed class TipoEventoManutencaoEventoManutencao : INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

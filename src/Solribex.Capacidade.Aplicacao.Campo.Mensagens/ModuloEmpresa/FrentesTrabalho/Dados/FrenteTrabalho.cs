@@ -12,6 +12,7 @@ using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEmpresa.FrentesTra
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.FrentesTrabalho.Dados
 {
+    [DoNotNotify]
     public class FrenteTrabalho : INotifyPropertyChanged
     {
         /// <summary>

@@ -10,6 +10,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Turnos.Dados
 {
+    [DoNotNotify]
     public class Turno : INotifyPropertyChanged
     {
         

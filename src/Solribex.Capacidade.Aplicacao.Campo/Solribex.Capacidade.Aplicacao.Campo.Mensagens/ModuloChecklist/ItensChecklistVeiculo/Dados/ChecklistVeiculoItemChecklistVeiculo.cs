@@ -1,9 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using PropertyChanged;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistVeiculo.Dados
 {
+    [DoNotNotify]
     public sealed class ChecklistVeiculoItemChecklistVeiculo : INotifyPropertyChanged
     {
         private int identidade;

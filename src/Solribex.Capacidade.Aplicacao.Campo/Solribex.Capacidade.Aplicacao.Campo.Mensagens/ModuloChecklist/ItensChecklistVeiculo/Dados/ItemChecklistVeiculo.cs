@@ -1,12 +1,14 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using PropertyChanged;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloChecklist.ItensChecklistVeiculo.Dados
 {
     /// <summary>
     /// Representa um item de checklist de veículo que será utilizado no sistema.
     /// </summary>
+    [DoNotNotify]
     public class ItemChecklistVeiculo : INotifyPropertyChanged
     {
         private int identidade;

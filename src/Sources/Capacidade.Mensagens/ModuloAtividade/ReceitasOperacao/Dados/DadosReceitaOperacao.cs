@@ -3,12 +3,14 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Operacoes.Dados;
+using PropertyChanged;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.ReceitasOperacao.Dados
 {
     /// <summary>
     /// Relacionamento entre uma receita e uma operação.
     /// </summary>
+    [DoNotNotify]
     public class ReceitaOperacao : INotifyPropertyChanged
     {
         /// <summary>
@@ -76,6 +78,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Receitas
     /// <summary>
     /// Receita da receita operação.
     /// </summary>
+    [DoNotNotify]
     public sealed class ReceitaReceitaOperacao : INotifyPropertyChanged
     {
         /// <summary>
@@ -143,6 +146,7 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.Receitas
     /// <summary>
     /// Operação da receita operação.
     /// </summary>
+    [DoNotNotify]
     public sealed class OperacaoReceitaOperacao : INotifyPropertyChanged
     {
         /// <summary>

@@ -2,12 +2,14 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
+using PropertyChanged;
 
 namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloAtividade.TiposAtividade.Dados
 {
     /// <summary>
     /// Representa um tipo de atividade.
     /// </summary>
+    [DoNotNotify]
     public class TipoAtividade : INotifyPropertyChanged
     {
         /// <summary>
