@@ -1,6 +1,5 @@
 // Stand-in for the maker's framework: the array extensions that the commands, events and data values call, in the root namespace that all of them see.
 using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace Solribex
