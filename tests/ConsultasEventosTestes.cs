@@ -1,3 +1,4 @@
+using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlarme.Eventos;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Produtos;
 using Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloProduto.Produtos.Eventos;
 using Xunit;
@@ -19,6 +20,13 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.Testes
         {
             var evento = new ProdutoCadastrado(3, 7, "Ureia", "kg");
             Assert.Equal((3, 7, "Ureia", "kg"), (evento.IdentidadeTipo, evento.Identidade, evento.Nome, evento.Unidade));
+        }
+
+        [Fact]
+        public void EventoAlarmeAlteradoLevaONovoTipo()
+        {
+            var evento = new EventoAlarmeAlterado(4, 9, "Chuva", 1.5f, default);
+            Assert.Equal((4, 9, "Chuva"), (evento.Identidade, evento.IdentidadeTipo, evento.NovoNome));
         }
     }
 }

@@ -7,12 +7,15 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEvento.EventosAlar
             int identidade, int identidadeTipo, string novoNome,
             float? valorPadrao, UnidadeMedida novoUnidadeMedida) {
             this.Identidade = identidade;
+            this.IdentidadeTipo = identidadeTipo;
             this.NovoNome = novoNome;
             this.ValorPadrao = valorPadrao;
             this.NovoUnidadeMedida = novoUnidadeMedida;
         }
 
         public int Identidade { get; }
+
+        public int IdentidadeTipo { get; }
 
         public string NovoNome { get; }
 
