@@ -42,16 +42,16 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.FrentesTra
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private PermissaoVisualizacaoPlanejamento _permissaoVisualizacaoPlanejamento;
         [Key]
-        public int Identidade { get => _identidade; set { var @this = this; if (_identidade == value) return; _identidade = value; @this.OnPropertyChanged(EventoArgsCache.Identidade); } }
+        public int Identidade { get => _identidade; set { if (_identidade == value) return; _identidade = value; OnPropertyChanged(EventoArgsCache.Identidade); } }
         [Required]
         [Display(Name = "Nome")]
-        public string Nome { get => _nome; set { var @this = this; if (string.Equals(_nome, value, StringComparison.Ordinal)) return; _nome = value; @this.OnPropertyChanged(EventoArgsCache.Nome); } }
+        public string Nome { get => _nome; set { if (string.Equals(_nome, value, StringComparison.Ordinal)) return; _nome = value; OnPropertyChanged(EventoArgsCache.Nome); } }
         [Required]
         [Display(Name = "Permissão para Criar Planejamento")]
-        public PermissaoPlanejamento PermissaoPlanejamento { get => _permissaoPlanejamento; set { var @this = this; if (_permissaoPlanejamento == value) return; _permissaoPlanejamento = value; @this.OnPropertyChanged(EventoArgsCache.PermissaoPlanejamento); } }
+        public PermissaoPlanejamento PermissaoPlanejamento { get => _permissaoPlanejamento; set { if (_permissaoPlanejamento == value) return; _permissaoPlanejamento = value; OnPropertyChanged(EventoArgsCache.PermissaoPlanejamento); } }
         [Required]
         [Display(Name = "Permissao de Visualização de Planejamentos")]
-        public PermissaoVisualizacaoPlanejamento PermissaoVisualizacaoPlanejamento { get => _permissaoVisualizacaoPlanejamento; set { var @this = this; if (_permissaoVisualizacaoPlanejamento == value) return; _permissaoVisualizacaoPlanejamento = value; @this.OnPropertyChanged(EventoArgsCache.PermissaoVisualizacaoPlanejamento); } }
+        public PermissaoVisualizacaoPlanejamento PermissaoVisualizacaoPlanejamento { get => _permissaoVisualizacaoPlanejamento; set { if (_permissaoVisualizacaoPlanejamento == value) return; _permissaoVisualizacaoPlanejamento = value; OnPropertyChanged(EventoArgsCache.PermissaoVisualizacaoPlanejamento); } }
         [NonSerialized]
         private PropertyChangedEventHandler _propertyChanged;
         public event PropertyChangedEventHandler PropertyChanged

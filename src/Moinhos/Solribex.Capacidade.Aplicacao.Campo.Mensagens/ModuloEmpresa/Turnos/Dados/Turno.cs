@@ -40,19 +40,19 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Turnos.Dad
             HoraFim = horaFim;
         }
         [Key]
-        public int Identidade { get => _identidade; set { var @this = this; if (_identidade == value) return; _identidade = value; @this.OnPropertyChanged(EventoArgsCache.Identidade); } }
+        public int Identidade { get => _identidade; set { if (_identidade == value) return; _identidade = value; OnPropertyChanged(EventoArgsCache.Identidade); } }
         [Required]
         [Display(Name = "Nome")]
-        public string Nome { get => _nome; set { var @this = this; if (string.Equals(_nome, value, StringComparison.Ordinal)) return; _nome = value; @this.OnPropertyChanged(EventoArgsCache.Nome); } }
+        public string Nome { get => _nome; set { if (string.Equals(_nome, value, StringComparison.Ordinal)) return; _nome = value; OnPropertyChanged(EventoArgsCache.Nome); } }
         [Required]
         [Display(Name = "Empresa")]
-        public EmpresaTurno Empresa { get => _empresa; set { var @this = this; if (object.Equals(_empresa, value)) return; _empresa = value; @this.OnPropertyChanged(EventoArgsCache.Empresa); } }
+        public EmpresaTurno Empresa { get => _empresa; set { if (object.Equals(_empresa, value)) return; _empresa = value; OnPropertyChanged(EventoArgsCache.Empresa); } }
         [Required]
         [Display(Name = "Hora de Início")]
-        public float HoraInicio { get => _horaInicio; set { var @this = this; if (_horaInicio == value) return; _horaInicio = value; @this.OnPropertyChanged(EventoArgsCache.HoraInicio); } }
+        public float HoraInicio { get => _horaInicio; set { if (_horaInicio == value) return; _horaInicio = value; OnPropertyChanged(EventoArgsCache.HoraInicio); } }
         [Required]
         [Display(Name = "Hora de Fim")]
-        public float HoraFim { get => _horaFim; set { var @this = this; if (_horaFim == value) return; _horaFim = value; @this.OnPropertyChanged(EventoArgsCache.HoraFim); } }
+        public float HoraFim { get => _horaFim; set { if (_horaFim == value) return; _horaFim = value; OnPropertyChanged(EventoArgsCache.HoraFim); } }
         public event PropertyChangedEventHandler PropertyChanged
         {
             add
