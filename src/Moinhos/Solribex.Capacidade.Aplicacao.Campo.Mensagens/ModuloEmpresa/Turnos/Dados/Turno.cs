@@ -57,38 +57,37 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloEmpresa.Turnos.Dad
         {
             add
             {
-                var num = _propertyChanged;
+                var manipuladorAtual = _propertyChanged;
                 PropertyChangedEventHandler propertyChangedEventHandler;
 
                 do
                 {
-                    propertyChangedEventHandler = num;
-                    var value2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler, value);
-                    num = Interlocked.CompareExchange(ref _propertyChanged, value2, propertyChangedEventHandler);
+                    propertyChangedEventHandler = manipuladorAtual;
+                    var manipuladorNovo = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler, value);
+                    manipuladorAtual = Interlocked.CompareExchange(ref _propertyChanged, manipuladorNovo, propertyChangedEventHandler);
                 }
-                while (num != propertyChangedEventHandler);
+                while (manipuladorAtual != propertyChangedEventHandler);
             }
 
             remove
             {
-                var num = _propertyChanged;
+                var manipuladorAtual = _propertyChanged;
                 PropertyChangedEventHandler propertyChangedEventHandler;
 
                 do
                 {
-                    propertyChangedEventHandler = num;
-                    var value2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler, value);
-                    num = Interlocked.CompareExchange(ref _propertyChanged, value2, propertyChangedEventHandler);
+                    propertyChangedEventHandler = manipuladorAtual;
+                    var manipuladorNovo = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler, value);
+                    manipuladorAtual = Interlocked.CompareExchange(ref _propertyChanged, manipuladorNovo, propertyChangedEventHandler);
                 }
-                while (num != propertyChangedEventHandler);
+                while (manipuladorAtual != propertyChangedEventHandler);
             }
         }
         [GeneratedCode("PropertyChanged.Fody", "3.2.8.0")]
         [DebuggerNonUserCode]
         protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
         {
-            var num = _propertyChanged;
-            num?.Invoke(this, eventArgs);
+            _propertyChanged?.Invoke(this, eventArgs);
         }
     }
 }
