@@ -16,8 +16,8 @@ namespace Solribex.Capacidade.Aplicacao.Campo.Mensagens.ModuloVeiculo.Dispositiv
 
         public override bool Equals(object obj)
         {
-            var campo = obj as NomeDispositivo;
-            return campo != null && Equals(campo);
+            var dispositivo = obj as NomeDispositivo;
+            return dispositivo != null && Equals(dispositivo);
         }
 
         public bool Equals(NomeDispositivo outro)
